@@ -296,7 +296,7 @@ namespace Document_Namer
 			this.nameLengthLabel.Name = "nameLengthLabel";
 			this.nameLengthLabel.Size = new System.Drawing.Size(86, 13);
 			this.nameLengthLabel.TabIndex = 4;
-			this.nameLengthLabel.Text = "Document Type:";
+			this.nameLengthLabel.Text = "Name Length:";
 			// 
 			// MainForm
 			// 

@@ -427,11 +427,11 @@ namespace Document_Namer
 			// ComboBoxes.
 			foreach (Control b in this.Controls)
 				if (b is TextBox) ((TextBox) b).Text = "";
-			// Every type except Lease and Tax Assessment gets the default caption back on the
-			// first-name label. Other label captions are not restored and keep whatever the last
-			// layout set.
+			// Every type except Lease, Tax Assessment, Financials and Offer to Purchase gets the
+			// default caption back on the first-name label. Other label captions are not restored
+			// here; invisible() restores them when the type changes.
 			if (documentTypeComboBox.Text == "Lease" || documentTypeComboBox.Text == "Tax Assessment"){}
-			else if (documentTypeComboBox.Text != "Financials" || documentTypeComboBox.Text != "Offer to Purchase")
+			else if (documentTypeComboBox.Text != "Financials" && documentTypeComboBox.Text != "Offer to Purchase")
 			{
 				firstNamePrincipalLabel.Text = "First Name of Principal:";
 			}
@@ -442,8 +442,8 @@ namespace Document_Namer
 			Application.Exit();
 		}
 	/// <summary>
-	/// Hides every input field and its label. Each type method then shows only the fields its
-	/// format reads.
+	/// Hides every input field and its label and puts back the designer captions that the type
+	/// methods change. Each type method then shows only the fields its format reads.
 	/// </summary>
 	void invisible(object sender, EventArgs e)
 	{
@@ -461,6 +461,11 @@ namespace Document_Namer
 			dateOfDocumentTextBox.Visible = false;
 			missingInfoLabel.Visible = false;
 			missingInfoTextBox.Visible = false;
+			lastNamePrincipalLabel.Text = "Last Name of Principal:";
+			pertinentData1Label.Text = "Pertinent Data (1):";
+			pertinentData2Label.Text = "Pertinent Data (2):";
+			pertinentData3Label.Text = "Pertinent Data (3):";
+			dateOfDocumentLabel.Text = "Date of Document: (yyyy-mm-dd)";
 	}
 	/// <summary>
 	/// Shows every input field and label. Long layouts call this first and then hide the fields
@@ -528,7 +533,6 @@ namespace Document_Namer
 						pertinentData2Label.Text = "Net Rental Income per Month:";
 						pertinentData2TextBox.Text = "$";
 						pertinentData3Label.Text = "End of Term: yyyy-mm-dd";
-						pertinentData3TextBox.Text = "$";
 						lastNamePrincipalLabel.Visible = false;
 						lastNamePrincipalTextBox.Visible = false;
 						dateOfDocumentLabel.Visible = false;
@@ -845,6 +849,9 @@ namespace Document_Namer
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Address";
 						firstNamePrincipalTextBox.Visible = true;
+						lastNamePrincipalLabel.Visible = true;
+						lastNamePrincipalLabel.Text = "Type of Report";
+						lastNamePrincipalTextBox.Visible = true;
 						pertinentData1Label.Visible = true;
 						pertinentData1Label.Text = "Date";
 						pertinentData1TextBox.Visible = true;

@@ -51,6 +51,13 @@ namespace Document_Namer.Tests
 			Assert.Equal("", Get<TextBox>("outputTextBox").Text);
 		}
 		[Fact]
+		public void ATypeChangePutsBackTheCaptionsOfTheLastLayout()
+		{
+			Choose("Long", "Fire Insurance Binder");
+			Get<ComboBox>("documentTypeComboBox").SelectedItem = "T1-General";
+			Assert.Equal("Last Name of Principal:", Get<Label>("lastNamePrincipalLabel").Text);
+		}
+		[Fact]
 		public void GenerateBuildsTheNameFromTheFields()
 		{
 			Choose("Short", "T1-General");
@@ -65,6 +72,16 @@ namespace Document_Namer.Tests
 			Type("pertinentData3TextBox", "2027-05-31");
 			Type("missingInfoTextBox", "name");
 			Assert.Equal("12 Elm St (Lease), Signed, Net Rent $1500, Expires 2027-05-31, [name]", Generate());
+		}
+		[Fact]
+		public void ShortEnvironmentalReportTakesTheTypeOfReport()
+		{
+			Choose("Short", "Environmental Report");
+			Assert.True(Get<TextBox>("lastNamePrincipalTextBox").Visible);
+			Type("firstNamePrincipalTextBox", "12 Elm St");
+			Type("lastNamePrincipalTextBox", "Phase I ESA");
+			Type("pertinentData1TextBox", "2024-05-01");
+			Assert.Equal("12 Elm St (Phase I ESA), 2024-05-01", Generate());
 		}
 		[Fact]
 		public void AnEmptyMissingInfoBoxAddsNoSuffix()
