@@ -54,7 +54,7 @@ namespace Document_Namer
 			this.quitButton = new System.Windows.Forms.Button();
 			this.missingInfoLabel = new System.Windows.Forms.Label();
 			this.missingInfoTextBox = new System.Windows.Forms.TextBox();
-			this.nameLengthTextBox = new System.Windows.Forms.ComboBox();
+			this.nameLengthComboBox = new System.Windows.Forms.ComboBox();
 			this.nameLengthLabel = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
@@ -277,17 +277,17 @@ namespace Document_Namer
 			this.missingInfoTextBox.TabIndex = 6;
 			this.missingInfoTextBox.Visible = false;
 			// 
-			// nameLengthTextBox
+			// nameLengthComboBox
 			// 
-			this.nameLengthTextBox.FormattingEnabled = true;
-			this.nameLengthTextBox.Items.AddRange(new object[] {
+			this.nameLengthComboBox.FormattingEnabled = true;
+			this.nameLengthComboBox.Items.AddRange(new object[] {
 				"Short",
 				"Long"});
-			this.nameLengthTextBox.Location = new System.Drawing.Point(16, 32);
-			this.nameLengthTextBox.Name = "nameLengthTextBox";
-			this.nameLengthTextBox.Size = new System.Drawing.Size(112, 21);
-			this.nameLengthTextBox.TabIndex = 0;
-			this.nameLengthTextBox.SelectedIndexChanged += new System.EventHandler(this.documentLengthComboBox_SelectedIndexChanged);
+			this.nameLengthComboBox.Location = new System.Drawing.Point(16, 32);
+			this.nameLengthComboBox.Name = "nameLengthComboBox";
+			this.nameLengthComboBox.Size = new System.Drawing.Size(112, 21);
+			this.nameLengthComboBox.TabIndex = 0;
+			this.nameLengthComboBox.SelectedIndexChanged += new System.EventHandler(this.nameLengthComboBox_SelectedIndexChanged);
 			// 
 			// nameLengthLabel
 			// 
@@ -319,7 +319,7 @@ namespace Document_Namer
 			this.Controls.Add(this.pertinentData1Label);
 			this.Controls.Add(this.nameLengthLabel);
 			this.Controls.Add(this.documentTypeLabel);
-			this.Controls.Add(this.nameLengthTextBox);
+			this.Controls.Add(this.nameLengthComboBox);
 			this.Controls.Add(this.documentTypeComboBox);
 			this.Controls.Add(this.lastNamePrincipalLabel);
 			this.Controls.Add(this.lastNamePrincipalTextBox);
@@ -352,7 +352,7 @@ namespace Document_Namer
 		private System.Windows.Forms.Button quitButton;
 		private System.Windows.Forms.Label missingInfoLabel;
 		private System.Windows.Forms.TextBox missingInfoTextBox;
-		private System.Windows.Forms.ComboBox nameLengthTextBox;
+		private System.Windows.Forms.ComboBox nameLengthComboBox;
 		private System.Windows.Forms.Label nameLengthLabel;
     }
 }

@@ -20,7 +20,7 @@ namespace Document_Namer
 			{
 				// Any length other than exactly "Short", including an empty length combo, takes
 				// the Long layout.
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// Short form is "Last, First (Type), Date". For example, Lee + Sam + 2020
 					// gives "Lee, Sam (T1-General), 2020". No Short branch adds the missing-info
@@ -43,7 +43,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Lease")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// Lease relabels the first-name box as the property address. The short name is
 					// therefore only "Address (Lease)".
@@ -62,7 +62,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "NOA")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = lastNamePrincipalTextBox.Text + ", " + firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + dateOfDocumentTextBox.Text;
 				}
@@ -79,7 +79,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Other")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = lastNamePrincipalTextBox.Text + ", " + firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + dateOfDocumentTextBox.Text;
 				}
@@ -94,7 +94,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Financials")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// For Financials and T2 the first-name box holds the company name. The
 					// last-name box is not used in either form.
@@ -111,7 +111,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "T2")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + dateOfDocumentTextBox.Text;
 				}
@@ -126,7 +126,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Offer to Purchase")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// Uses the fixed tag "OTP" instead of the combo text, so the name stays short.
 					// The "Subject - " prefix is taken as fixed text.
@@ -145,7 +145,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Bank Statements")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = lastNamePrincipalTextBox.Text + ", " + firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + dateOfDocumentTextBox.Text;
 				}
@@ -162,7 +162,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Mortgage Statement")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + dateOfDocumentTextBox.Text;
 				}
@@ -179,7 +179,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Asset Statement")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// Unlike the other types, the short Asset Statement name already includes the
 					// first data box (institution and statement type).
@@ -196,7 +196,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "T4" || documentTypeComboBox.Text == "T5")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// The first data box holds the year. The date box is not used by T4/T5.
 					outputTextBox.Text = lastNamePrincipalTextBox.Text + ", " + firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + pertinentData1TextBox.Text;
@@ -212,7 +212,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Paystub")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = lastNamePrincipalTextBox.Text + ", " + firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + pertinentData1TextBox.Text;
 				}
@@ -229,7 +229,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Job Letter")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = lastNamePrincipalTextBox.Text + ", " + firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + pertinentData1TextBox.Text;
 				}
@@ -244,7 +244,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Appraisal")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = firstNamePrincipalTextBox.Text + " (" + documentTypeComboBox.Text + "), " + dateOfDocumentTextBox.Text;
 				}
@@ -272,7 +272,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Environmental Report")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// The last-name box holds the report type and goes inside the parentheses
 					// where other types put the document type.
@@ -290,7 +290,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Tax Assessment")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// The fixed text "Tax Assessment" is used instead of the combo text. The first
 					// data box holds the date.
@@ -374,7 +374,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Annual Returns")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					// The last-name box holds the year of the returns.
 					outputTextBox.Text = firstNamePrincipalTextBox.Text + " (Annual Returns), " + lastNamePrincipalTextBox.Text;
@@ -399,7 +399,7 @@ namespace Document_Namer
 			}
 			else if (documentTypeComboBox.Text == "Fire Insurance Binder")
 			{
-				if (nameLengthTextBox.Text == "Short")
+				if (nameLengthComboBox.Text == "Short")
 				{
 					outputTextBox.Text = firstNamePrincipalTextBox.Text + " (Fire Insurance Binder)";
 				}
@@ -494,7 +494,7 @@ namespace Document_Namer
 	/// </summary>
 	void t1_g(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalTextBox.Visible = true;
@@ -519,7 +519,7 @@ namespace Document_Namer
 	/// </summary>
 	void lease(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Address of Property:";
@@ -544,7 +544,7 @@ namespace Document_Namer
 	/// it ends up in the output unchanged.
 	/// </summary>
 	void noa(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalTextBox.Visible = true;
@@ -567,7 +567,7 @@ namespace Document_Namer
 	}
 	void other(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalTextBox.Visible = true;
@@ -590,7 +590,7 @@ namespace Document_Namer
 	/// lengths.
 	/// </summary>
 	void financials(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Company Name:";
@@ -614,7 +614,7 @@ namespace Document_Namer
 					}
 	}
 	void t2(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Company Name:";
@@ -642,7 +642,7 @@ namespace Document_Namer
 	/// </summary>
 	void otp(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Property Address:";
@@ -663,7 +663,7 @@ namespace Document_Namer
 					}
 	}
 	void bankStatements(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						lastNamePrincipalLabel.Visible = true;
 						lastNamePrincipalTextBox.Visible = true;
@@ -682,7 +682,7 @@ namespace Document_Namer
 					}
 	}
 	void mortgageStatement(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalTextBox.Visible = true;
@@ -709,7 +709,7 @@ namespace Document_Namer
 	/// there goes into the output.
 	/// </summary>
 	void assetStatement(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						lastNamePrincipalLabel.Visible = true;
 						lastNamePrincipalTextBox.Visible = true;
@@ -738,7 +738,7 @@ namespace Document_Namer
 	/// which the T4/T5 output never reads.
 	/// </summary>
 	void t4(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						lastNamePrincipalLabel.Visible = true;
 						lastNamePrincipalTextBox.Visible = true;
@@ -759,7 +759,7 @@ namespace Document_Namer
 					}
 	}
 	void paystub(object sender, EventArgs e) {
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						lastNamePrincipalLabel.Visible = true;
 						lastNamePrincipalTextBox.Visible = true;
@@ -781,7 +781,7 @@ namespace Document_Namer
 	}
 	void jobLetter(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						lastNamePrincipalLabel.Visible = true;
 						lastNamePrincipalTextBox.Visible = true;
@@ -803,7 +803,7 @@ namespace Document_Namer
 	}
 	void appraisal(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Property Address";
@@ -830,7 +830,7 @@ namespace Document_Namer
 	/// </summary>
 	void credit(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					lastNamePrincipalLabel.Visible = false;
 					lastNamePrincipalTextBox.Visible = false;
 					pertinentData1Label.Text = "Credit Score";
@@ -844,7 +844,7 @@ namespace Document_Namer
 	}
 	void environReport(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Address";
@@ -869,7 +869,7 @@ namespace Document_Namer
 	}
 	void taxAssessment(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Address";
@@ -897,7 +897,7 @@ namespace Document_Namer
 	/// </summary>
 	void mls(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					firstNamePrincipalLabel.Text = "Address";
 					lastNamePrincipalLabel.Visible = false;
 					lastNamePrincipalTextBox.Visible = false;
@@ -915,7 +915,7 @@ namespace Document_Namer
 	/// </summary>
 	void brokerCommSlip(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long";
+		nameLengthComboBox.Text = "Long";
 					dateOfDocumentLabel.Visible = true; dateOfDocumentTextBox.Visible = true;
 	}
 	/// <summary>
@@ -924,7 +924,7 @@ namespace Document_Namer
 	/// </summary>
 	void amazonGiftCard(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					firstNamePrincipalLabel.Text = "Dollar Amount";
 					firstNamePrincipalTextBox.Text = "$";
 					lastNamePrincipalLabel.Text = "Person Getting Card (RS?)";
@@ -937,7 +937,7 @@ namespace Document_Namer
 	}
 	void amazonGiftCardReceipt(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					firstNamePrincipalLabel.Text = "Dollar Amount of Each Card";
 					firstNamePrincipalTextBox.Text = "$";
 					lastNamePrincipalLabel.Text = "Person Getting Card (RS?)";
@@ -949,7 +949,7 @@ namespace Document_Namer
 	}
 	void application(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					firstNamePrincipalLabel.Text = "\"Filogix\" or \"Concord\"";
 					lastNamePrincipalLabel.Visible = false;
 					lastNamePrincipalTextBox.Visible = false;
@@ -961,7 +961,7 @@ namespace Document_Namer
 	}
 	void id(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					pertinentData1Label.Text = "Type of ID";
 					pertinentData2Label.Visible = false;
 					pertinentData2TextBox.Visible = false;
@@ -972,7 +972,7 @@ namespace Document_Namer
 	}
 	void corpSearch(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					firstNamePrincipalLabel.Text = "Corporation Name";
 					lastNamePrincipalLabel.Text = "who owns what %?";
 					pertinentData1Label.Text = "Date Incorporated";
@@ -984,7 +984,7 @@ namespace Document_Namer
 	}
 	void annualReturns(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Corporation Name";
@@ -1012,7 +1012,7 @@ namespace Document_Namer
 	/// </summary>
 	void certificateOfIncorporation(object sender, EventArgs e)
 	{
-		nameLengthTextBox.Text = "Long"; visible(sender, e);
+		nameLengthComboBox.Text = "Long"; visible(sender, e);
 					firstNamePrincipalLabel.Text = "Corporation Name";
 					lastNamePrincipalLabel.Text = "Year of Incorporated";
 					pertinentData1Label.Visible = false;
@@ -1029,7 +1029,7 @@ namespace Document_Namer
 	/// </summary>
 	void binder(object sender, EventArgs e)
 	{
-		if (nameLengthTextBox.Text == "Short")
+		if (nameLengthComboBox.Text == "Short")
 					{
 						firstNamePrincipalLabel.Visible = true;
 						firstNamePrincipalLabel.Text = "Property Insured";
@@ -1049,13 +1049,13 @@ namespace Document_Namer
 	/// <summary>
 	/// Resets the length combo to Long for the types whose layout ignores Short.
 	/// </summary>
-	void bort(object sender, EventArgs e) { nameLengthTextBox.Text = "Long"; }
+	void bort(object sender, EventArgs e) { nameLengthComboBox.Text = "Long"; }
 		/// <summary>
 		/// A length change rebuilds the whole layout through the type handler, which also clears
 		/// every typed value. For the fixed-length types listed below, the length is then put back
 		/// to Long so a Short choice does not stick.
 		/// </summary>
-		void documentLengthComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		void nameLengthComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			documentTypeComboBox_SelectedIndexChanged(sender, e);
 			if (documentTypeComboBox.Text == "Credit" || documentTypeComboBox.Text == "Broker Commission Slip") {

@@ -22,7 +22,7 @@ namespace Document_Namer.Tests
 		}
 		void Choose(string length, string type)
 		{
-			Get<ComboBox>("nameLengthTextBox").SelectedItem = length;
+			Get<ComboBox>("nameLengthComboBox").SelectedItem = length;
 			Get<ComboBox>("documentTypeComboBox").SelectedItem = type;
 		}
 		void Type(string box, string text)
@@ -100,15 +100,15 @@ namespace Document_Namer.Tests
 			Get<Button>("resetButton").PerformClick();
 			foreach (Control c in form.Controls)
 				if (c is TextBox) Assert.Equal("", c.Text);
-			Assert.Equal("Long", Get<ComboBox>("nameLengthTextBox").Text);
+			Assert.Equal("Long", Get<ComboBox>("nameLengthComboBox").Text);
 			Assert.Equal("Financials", Get<ComboBox>("documentTypeComboBox").Text);
 		}
 		[Fact]
 		public void AFixedLengthTypePutsTheLengthBackToLong()
 		{
 			Choose("Long", "Credit");
-			Get<ComboBox>("nameLengthTextBox").SelectedItem = "Short";
-			Assert.Equal("Long", Get<ComboBox>("nameLengthTextBox").Text);
+			Get<ComboBox>("nameLengthComboBox").SelectedItem = "Short";
+			Assert.Equal("Long", Get<ComboBox>("nameLengthComboBox").Text);
 		}
 		[Fact]
 		public void ATypeThatMatchesNoEntryLeavesTheOutputAsItWas()
