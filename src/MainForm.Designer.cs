@@ -66,7 +66,7 @@ namespace Document_Namer
 			this.calculateButton.TabIndex = 7;
 			this.calculateButton.Text = "Generate Name of Document";
 			this.calculateButton.UseVisualStyleBackColor = true;
-			this.calculateButton.Click += new System.EventHandler(this.button1_Click);
+			this.calculateButton.Click += new System.EventHandler(this.calculateButton_Click);
 			// 
 			// firstNamePrincipalTextBox
 			// 

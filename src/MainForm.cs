@@ -9,7 +9,7 @@ namespace Document_Namer
 		{
 			InitializeComponent();
 		}
-		void button1_Click(object sender, EventArgs e)
+		void calculateButton_Click(object sender, EventArgs e)
 		{
 			// Builds the output name from the visible fields. The branch is chosen by exact,
 			// case-sensitive match on the type combo's text, so a type typed in by hand that
@@ -825,8 +825,8 @@ namespace Document_Namer
 					}
 	}
 	/// <summary>
-	/// Forces Long because button1_Click has only one format for Credit. The missing-info box is
-	/// hidden.
+	/// Forces Long because calculateButton_Click has only one format for Credit. The missing-info
+	/// box is hidden.
 	/// </summary>
 	void credit(object sender, EventArgs e)
 	{
