@@ -1049,7 +1049,7 @@ namespace Document_Namer
 	/// <summary>
 	/// Resets the length combo to Long for the types whose layout ignores Short.
 	/// </summary>
-	void bort(object sender, EventArgs e) { nameLengthComboBox.Text = "Long"; }
+	void resetLengthToLong(object sender, EventArgs e) { nameLengthComboBox.Text = "Long"; }
 		/// <summary>
 		/// A length change rebuilds the whole layout through the type handler, which also clears
 		/// every typed value. For the fixed-length types listed below, the length is then put back
@@ -1059,16 +1059,16 @@ namespace Document_Namer
 		{
 			documentTypeComboBox_SelectedIndexChanged(sender, e);
 			if (documentTypeComboBox.Text == "Credit" || documentTypeComboBox.Text == "Broker Commission Slip") {
-				bort(sender, e); 
+				resetLengthToLong(sender, e); 
 				}
 				else if (documentTypeComboBox.Text == "MLS" || documentTypeComboBox.Text == "Amazon - Gift Card") {
-					bort(sender, e);
+					resetLengthToLong(sender, e);
 				} else if (documentTypeComboBox.Text == "Amazon - Receipt for Gift Card" || documentTypeComboBox.Text == "Application") {
-					bort(sender, e);
+					resetLengthToLong(sender, e);
 				} else if (documentTypeComboBox.Text == "Identification" || documentTypeComboBox.Text == "Corporate Search") {
-					bort(sender, e);
+					resetLengthToLong(sender, e);
 				} else if (documentTypeComboBox.Text == "Certificate of Incorporation") {
-					bort(sender, e);
+					resetLengthToLong(sender, e);
 				}
 		}
 		/// <summary>
